@@ -1,6 +1,6 @@
 using System;
 using ProtoBuf;
-using System.ComponentModel;
+using System.Collections.Generic;
 namespace com.proto
 {
     [Serializable, ProtoContract(Name=@"ProtoListAction")]
@@ -8,17 +8,11 @@ namespace com.proto
     {
         public ProtoListAction() {}
         
-        /// <summary>
-        /// Despite the plural name this is a single ProtoAction, not a repeated field; adding
-        /// entries needs a wire change to a repeated member.
-        /// </summary>
-        private ProtoAction _actions;
-        [DefaultValue(null)]
-        [ProtoMember(1, IsRequired = false, Name=@"actions", DataFormat = DataFormat.Default)]
-        public ProtoAction actions
+        private readonly List<ProtoAction> _actions = new List<ProtoAction>();
+        [ProtoMember(1, Name=@"actions", DataFormat = DataFormat.Default)]
+        public List<ProtoAction> actions
         {
             get { return _actions; }
-            set { _actions = value; }
         }
         private IExtension extensionObject;
         IExtension IExtensible.GetExtensionObject(bool createIfMissing)
