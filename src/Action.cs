@@ -261,8 +261,8 @@ namespace com.proto{
 	}
 	
 	/// <summary>
-	/// Tags 1 and 2 are required and tag 3 is optional, so a SmsSyntax without serviceNumber or
-	/// serviceCode fails to deserialize.
+	/// Tags 1 and 2 are required and tag 3 is optional. A SmsSyntax read without serviceNumber or
+	/// serviceCode is not refused: the missing field keeps its default (0 or null).
 	/// </summary>
 	[global::System.Serializable, ProtoContract(Name=@"SmsSyntax")]
 	public class SmsSyntax : IExtensible
@@ -274,8 +274,8 @@ namespace com.proto{
 		private int _serviceNumber;
 		/// <summary>
 		/// IsRequired = true means protobuf-net writes this field even when it is zero. A message
-		/// read without it is rejected rather than given a default, so both sides must keep it
-		/// required together.
+		/// read without it is not rejected: the field reads back as 0, so a reader cannot tell a
+		/// missing serviceNumber from a zero.
 		/// </summary>
 		[global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"serviceNumber", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public int serviceNumber
@@ -341,8 +341,8 @@ namespace com.proto{
 			set { _smsTang = value; }
 		}
 		/// <summary>
-		/// Required, so a false value is still put on the wire. The reader can therefore tell an
-		/// explicit false from a message that never carried the field.
+		/// Required, so a false value is still put on the wire. A message that never carried the
+		/// field still reads back as false, since a missing required field is not rejected.
 		/// </summary>
 		private bool _hasError;
 		[global::ProtoBuf.ProtoMember(4, IsRequired = true, Name=@"hasError", DataFormat = global::ProtoBuf.DataFormat.Default)]
@@ -364,8 +364,8 @@ namespace com.proto{
 	}
 	
 	/// <summary>
-	/// Every field is required, so an Avatar missing any of the four fails the whole enclosing list
-	/// to deserialize.
+	/// Every field is required, so all four are written even when zero or empty. An Avatar read
+	/// without one is not refused: that field keeps its default (0 or null).
 	/// </summary>
 	[global::System.Serializable, ProtoContract(Name=@"Avatar")]
 	public class Avatar : IExtensible
