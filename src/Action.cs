@@ -124,8 +124,8 @@ namespace com.proto{
 	}
 	
 	/// <summary>
-	/// Generic pair of parallel-free lists. The numbers and strings are independent, and nothing
-	/// here ties an index in aNumber to the same index in aString.
+	/// Generic pair of independent lists: nothing here ties an index in aNumber to the same index
+	/// in aString.
 	/// </summary>
 	[global::System.Serializable, ProtoContract(Name=@"CommonVector")]
 	public class CommonVector : IExtensible
